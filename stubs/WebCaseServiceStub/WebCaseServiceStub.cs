@@ -48,7 +48,7 @@ namespace WebCaseServiceStub {
 
         WarrantyStatusType WarrantyOf(string serviceTag) {
             Warranty warranty;
-            if (serviceTag == null || !Regex.IsMatch(serviceTag, "^[A-Za-z0-9]{7}$")) return WarrantyStatusType.InvalidServiceTag;
+            if (serviceTag == null || !Regex.IsMatch(serviceTag, @"^[A-Za-z0-9]{7}\z")) return WarrantyStatusType.InvalidServiceTag;
             if (!warranties.TryGetValue(serviceTag, out warranty)) return WarrantyStatusType.NoWarranty;
             if (warranty.EndDate < DateTime.Today) return WarrantyStatusType.ExpiredWarranty;
             return warranty.Kind == "Diagnostic" ? WarrantyStatusType.DiagnosticWarranty : WarrantyStatusType.CaseWarranty;
